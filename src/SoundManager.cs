@@ -1,0 +1,26 @@
+using UnityEngine;
+
+/// <summary>
+/// Plays the game's sound effects; the scene's one instance is reached through Instance.
+/// </summary>
+public class SoundManager : MonoBehaviour
+{
+	public static SoundManager Instance;
+	public AudioSource levelUnlockSound;
+	public AudioSource clickSound;
+
+	void Awake ()
+	{
+		Instance = this;
+	}
+
+	public void SoundLevelUnlock ()
+	{
+		levelUnlockSound.Play();
+	}
+
+	public void SoundClickPlay ()
+	{
+		clickSound.Play();
+	}
+}
