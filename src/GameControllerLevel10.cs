@@ -126,10 +126,7 @@ public class GameControllerLevel10 : GameControllerBaseClass
                 case "Double Bass":
                     hiddenObjectsInThisGame[32].GetComponent<Collider2D>().enabled = true;
                     break;
-                // This case label ends with a space. Only a key with that same trailing space
-                // matches it. "Turtle Toy" without the space falls through and is removed without
-                // enabling index 33.
-                case "Turtle Toy ":
+                case "Turtle Toy":
                     hiddenObjectsInThisGame[33].GetComponent<Collider2D>().enabled = true;
                     break;
                 case "Camera":
