@@ -28,8 +28,7 @@ public static class Program
 	static int Level (int level, string[] clicks)
 	{
 		LevelScene scene = LevelScene.Load (level);
-		int[] indices = Array.ConvertAll (clicks, click => int.TryParse (click, out int i) ? i : int.MinValue);
-		if (scene == null || Array.IndexOf (indices, int.MinValue) >= 0)
+		if (scene == null || !Array.TrueForAll (clicks, click => int.TryParse (click, out _)))
 			return Usage ();
 
 		scene.Start ();
@@ -39,7 +38,7 @@ public static class Program
 			Console.WriteLine (string.Format ("{0,3}  {1,-22}{2}", i, Word (hiddenObjects [i]), scene.IsClickable (i) ? "clickable" : "").TrimEnd ());
 		Console.WriteLine ("Left to find: " + scene.controller.hiddenObjectsDictionary.Count);
 
-		foreach (int i in indices)
+		foreach (int i in Array.ConvertAll (clicks, int.Parse))
 		{
 			if (!scene.Click (i))
 			{
