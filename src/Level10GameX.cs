@@ -14,7 +14,7 @@ public class Level10GameX : LevelXGameXBaseClass
 	{
 		// level and levelTA are set first so that base.Start reads this level's identifiers rather
 		// than defaults.
-		level = Enums.WorldLevels.LEVEL_5_TA;
+		level = Enums.WorldLevels.LEVEL_10;
 		levelTA = Enums.WorldLevels.LEVEL_10_TA;
 
 		// Each index is tied to a specific object placed in the scene. Reordering the scene's list

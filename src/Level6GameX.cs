@@ -11,11 +11,9 @@ public class Level6GameX : LevelXGameXBaseClass
 	/// </summary>
 	protected override void Start()
 	{
-		// This class sets level to LEVEL_1, not a LEVEL_6 value, and that is the value the shared
-		// logic will see.
-		level = Enums.WorldLevels.LEVEL_1;
-		// The paired value here is LEVEL_2.
-		levelTA = Enums.WorldLevels.LEVEL_2;
+		// The stage pair is LEVEL_6 and LEVEL_6_TA.
+		level = Enums.WorldLevels.LEVEL_6;
+		levelTA = Enums.WorldLevels.LEVEL_6_TA;
 		// Index order has to match the scene's array. An extra or missing object shifts every word
 		// after it.
 		gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.lollipop;

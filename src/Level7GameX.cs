@@ -11,10 +11,9 @@ public class Level7GameX : LevelXGameXBaseClass
 	/// </summary>
 	protected override void Start()
 	{
-		// level is LEVEL_2_TA here, continuing the chain that Level6GameX starts with LEVEL_2.
-		level = Enums.WorldLevels.LEVEL_2_TA;
-		// The paired value, LEVEL_3, is the level value that Level8GameX sets.
-		levelTA = Enums.WorldLevels.LEVEL_3;
+		// The stage pair is LEVEL_7 and LEVEL_7_TA.
+		level = Enums.WorldLevels.LEVEL_7;
+		levelTA = Enums.WorldLevels.LEVEL_7_TA;
 		// Each word goes to the object in the same array slot. The scene order and this list must
 		// stay in step.
 		gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.tablet;

@@ -12,11 +12,9 @@ public class Level8GameX : LevelXGameXBaseClass
 	/// </summary>
 	protected override void Start()
 	{
-		// level is LEVEL_3_TA. Together with the values above, the levels chain LEVEL_1 through
-		// LEVEL_4.
-		level = Enums.WorldLevels.LEVEL_3_TA;
-		// The paired value is LEVEL_4, the same value Level4GameX uses for level.
-		levelTA = Enums.WorldLevels.LEVEL_4;
+		// The stage pair is LEVEL_8 and LEVEL_8_TA.
+		level = Enums.WorldLevels.LEVEL_8;
+		levelTA = Enums.WorldLevels.LEVEL_8_TA;
 		// Words are matched to objects by array position only. Keep the scene's array order in
 		// step with this list.
 		gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.ClayJar;

@@ -27,6 +27,9 @@ public class LevelTests
 		bool hasController = level == 1 || level == 2 || level == 10;
 		Assert.Equal (words.Skip (hasController ? 1 : 0), scene.controller.hiddenObjectsDictionary.Keys);
 		Assert.Equal (hasController ? new[] { 0 } : new int[0], Enumerable.Range (0, hiddenObjects.Length).Where (scene.IsClickable));
+		LevelXGameXBaseClass levelScript = scene.levelObject.GetComponent<LevelXGameXBaseClass> ();
+		Assert.Equal ("LEVEL_" + level, levelScript.level.ToString ());
+		Assert.Equal (level == 1 ? "NULL" : "LEVEL_" + level + "_TA", levelScript.levelTA.ToString ());
 	}
 
 	[Theory]
