@@ -20,8 +20,8 @@ public class GameControllerLevel1 : GameControllerBaseClass
         if (hiddenObjectsDictionary.Count > 0)
         {
             // The lookup is by exact string, with case and spacing included. A name that matches
-            // no case enables nothing, but line 145 still removes it, so that object is skipped
-            // for good.
+            // no case enables nothing, but the removal below still drops it, so that object is
+            // skipped for good.
             switch (hiddenObjectsDictionary.First().Key)
             {
                 case "Candy Cane":
@@ -158,7 +158,7 @@ public class GameControllerLevel1 : GameControllerBaseClass
             }
             // The removal comes after the switch because the switch reads the same First() key.
             // Removing first would make this call enable the following name instead. The key is
-            // looked up again here, so nothing between line 16 and this line may change the
+            // looked up again here, so nothing between the switch and this line may change the
             // collection.
             hiddenObjectsDictionary.Remove(hiddenObjectsDictionary.First().Key);
         }

@@ -19,8 +19,8 @@ public class GameControllerLevel10 : GameControllerBaseClass
         // nothing.
         if (hiddenObjectsDictionary.Count > 0)
         {
-            // Matching is exact and ordinal. A name missing from these cases still gets removed at
-            // line 291 without enabling anything.
+            // Matching is exact and ordinal. A name missing from these cases still gets removed
+            // below without enabling anything.
             switch (hiddenObjectsDictionary.First().Key)
             {
                 case "Milkshake":

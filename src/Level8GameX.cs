@@ -2,8 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Level 8 scene, declared in a file with a different name from its class. It writes indices 0 to
-/// 44, so it needs at least 45 hidden objects, the most of these levels.
+/// Level 8 scene. It writes indices 0 to 44, so it needs at least 45 hidden objects, the most of
+/// these levels.
 /// </summary>
 public class Level8GameX : LevelXGameXBaseClass
 {
